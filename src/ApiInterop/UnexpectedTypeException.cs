@@ -1,0 +1,12 @@
+using System;
+
+namespace Epic.OnlineServices
+{
+	internal class UnexpectedTypeException : Exception
+	{
+		public UnexpectedTypeException(string message)
+			: base(message)
+		{
+		}
+	}
+}
