@@ -1,0 +1,8 @@
+namespace Epic.OnlineServices
+{
+	public enum Result
+	{
+		Success  =  0,
+		LimitExceeded  =  22
+	}
+}

@@ -1,0 +1,18 @@
+using System.Text;
+using Xunit;
+
+namespace Epic.OnlineServices.Tests
+{
+	public class ByteArrayTests
+	{
+		[Fact]
+		public void ToStringAsksForRoomThenHexEncodes()
+		{
+			var outBuffer = new StringBuilder(3);
+			uint length = 1;
+			Assert.Equal(Result.LimitExceeded, ByteArray.ToString(0xAB, 1, outBuffer, ref length));
+			Assert.Equal(Result.Success, ByteArray.ToString(0xAB, 1, outBuffer, ref length));
+			Assert.Equal("AB", outBuffer.ToString());
+		}
+	}
+}
