@@ -8,11 +8,11 @@ namespace Epic.OnlineServices.Tests
 		[Fact]
 		public void ToStringAsksForRoomThenHexEncodes()
 		{
-			var outBuffer = new StringBuilder(3);
+			var outBuffer = new StringBuilder(5);
 			uint length = 1;
-			Assert.Equal(Result.LimitExceeded, ByteArray.ToString(0xAB, 1, outBuffer, ref length));
-			Assert.Equal(Result.Success, ByteArray.ToString(0xAB, 1, outBuffer, ref length));
-			Assert.Equal("AB", outBuffer.ToString());
+			Assert.Equal(Result.LimitExceeded, ByteArray.ToString([0xAB, 0xCD], 2, outBuffer, ref length));
+			Assert.Equal(Result.Success, ByteArray.ToString([0xAB, 0xCD], 2, outBuffer, ref length));
+			Assert.Equal("ABCD", outBuffer.ToString());
 		}
 	}
 }

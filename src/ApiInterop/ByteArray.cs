@@ -15,11 +15,11 @@ namespace Epic.OnlineServices
 		}
 		
 		[DllImport("EOSSDK-Win64-Shipping", EntryPoint = "EOS_ByteArray_ToString")]
-		private static extern Result EOS_ByteArray_ToString(ref byte ByteArray, uint Length, StringBuilder OutBuffer, ref uint InOutBufferLength);
+		private static extern Result EOS_ByteArray_ToString(byte[] ByteArray, uint Length, StringBuilder OutBuffer, ref uint InOutBufferLength);
 		
-		public static Result ToString(byte byteArray, uint length, StringBuilder outBuffer, ref uint inOutBufferLength)
+		public static Result ToString(byte[] byteArray, uint length, StringBuilder outBuffer, ref uint inOutBufferLength)
 		{
-			var funcResult = EOS_ByteArray_ToString(ref byteArray, length, outBuffer, ref inOutBufferLength);
+			var funcResult = EOS_ByteArray_ToString(byteArray, length, outBuffer, ref inOutBufferLength);
 			
 			Result result;
 			Helper.TryMarshalGet(funcResult, out result);
